@@ -1,4 +1,3 @@
-using SchreibeComport;
 using System;
 
 namespace SchreibeFokusskala

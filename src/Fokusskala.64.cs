@@ -2,7 +2,7 @@ using System;
 
 namespace SchreibeFokusskala
 {
-    internal class Fokusskala
+    internal partial class Fokusskala
     {
         /// <summary>
         /// Fifty-five entries, one per engraving mark. Adding or removing an initializer changes

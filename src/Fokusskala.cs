@@ -308,85 +308,85 @@ namespace SchreibeFokusskala
                     bReadingCompletedSuccessfully = true;
                 }
             }
-            // Lanvizo names share no prefix with the other families, so none of these checks can
+            // Aatma names share no prefix with the other families, so none of these checks can
             // also match a Compact Prime or Supreme Prime name.
-            if (sConnectedLenstyp.Contains("Lanvizo 25/T1.5"))
+            if (sConnectedLenstyp.Contains("Aatma 25/T1.5"))
             {
-                bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_25_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Lanvizo_25_Feet(sFokusRingUnitImperial);
+                bool bMeterReadingOk = Fokusgravurdaten_Aatma_25_Meter(sFokusRingUnitMetric);
+                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_25_Feet(sFokusRingUnitImperial);
                 if (bMeterReadingOk && bReadingCompletedSuccessfully2)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
             }
-            if (sConnectedLenstyp.Contains("Lanvizo 35/T1.5"))
+            if (sConnectedLenstyp.Contains("Aatma 35/T1.5"))
             {
-                bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_35_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Lanvizo_35_Feet(sFokusRingUnitImperial);
+                bool bMeterReadingOk = Fokusgravurdaten_Aatma_35_Meter(sFokusRingUnitMetric);
+                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_35_Feet(sFokusRingUnitImperial);
                 if (bMeterReadingOk && bReadingCompletedSuccessfully2)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
             }
-            if (sConnectedLenstyp.Contains("Lanvizo 50/T1.5"))
+            if (sConnectedLenstyp.Contains("Aatma 50/T1.5"))
             {
-                bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_50_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Lanvizo_50_Feet(sFokusRingUnitImperial);
+                bool bMeterReadingOk = Fokusgravurdaten_Aatma_50_Meter(sFokusRingUnitMetric);
+                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_50_Feet(sFokusRingUnitImperial);
                 if (bMeterReadingOk && bReadingCompletedSuccessfully2)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
             }
-            if (sConnectedLenstyp.Contains("Lanvizo 65/T1.5"))
+            if (sConnectedLenstyp.Contains("Aatma 65/T1.5"))
             {
-                bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_65_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Lanvizo_65_Feet(sFokusRingUnitImperial);
+                bool bMeterReadingOk = Fokusgravurdaten_Aatma_65_Meter(sFokusRingUnitMetric);
+                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_65_Feet(sFokusRingUnitImperial);
                 if (bMeterReadingOk && bReadingCompletedSuccessfully2)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
             }
-            if (sConnectedLenstyp.Contains("Lanvizo 85/T1.5"))
+            if (sConnectedLenstyp.Contains("Aatma 85/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_85_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Lanvizo_85_Feet(sFokusRingUnitImperial);
+                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_85_Feet(sFokusRingUnitImperial);
                 if (bMeterReadingOk && bReadingCompletedSuccessfully2)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
             }
 
-            if (sConnectedLenstyp.Contains("Lanvizo 18/T1.5"))
+            if (sConnectedLenstyp.Contains("Aatma 18/T1.5"))
             {
-                bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_18_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Lanvizo_18_Feet(sFokusRingUnitImperial);
+                bool bMeterReadingOk = Fokusgravurdaten_Aatma_18_Meter(sFokusRingUnitMetric);
+                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_18_Feet(sFokusRingUnitImperial);
                 if (bMeterReadingOk && bReadingCompletedSuccessfully2)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
             }
-            if (sConnectedLenstyp.Contains("Lanvizo 40/T1.5"))
+            if (sConnectedLenstyp.Contains("Aatma 40/T1.5"))
             {
-                bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_40_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Lanvizo_40_Feet(sFokusRingUnitImperial);
+                bool bMeterReadingOk = Fokusgravurdaten_Aatma_40_Meter(sFokusRingUnitMetric);
+                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_40_Feet(sFokusRingUnitImperial);
                 if (bMeterReadingOk && bReadingCompletedSuccessfully2)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
             }
-            if (sConnectedLenstyp.Contains("Lanvizo 100/T1.5"))
+            if (sConnectedLenstyp.Contains("Aatma 100/T1.5"))
             {
-                bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_100_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Lanvizo_100_Feet(sFokusRingUnitImperial);
+                bool bMeterReadingOk = Fokusgravurdaten_Aatma_100_Meter(sFokusRingUnitMetric);
+                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_100_Feet(sFokusRingUnitImperial);
                 if (bMeterReadingOk && bReadingCompletedSuccessfully2)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
             }
-            if (sConnectedLenstyp.Contains("Lanvizo 135/T1.5"))
+            if (sConnectedLenstyp.Contains("Aatma 135/T1.5"))
             {
-                bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_135_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Lanvizo_135_Feet(sFokusRingUnitImperial);
+                bool bMeterReadingOk = Fokusgravurdaten_Aatma_135_Meter(sFokusRingUnitMetric);
+                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_135_Feet(sFokusRingUnitImperial);
                 if (bMeterReadingOk && bReadingCompletedSuccessfully2)
                 {
                     bReadingCompletedSuccessfully = true;

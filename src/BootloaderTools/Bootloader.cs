@@ -216,10 +216,10 @@ namespace BootloaderTools
 
             // save com port data to output file
             string path = System.IO.Path.GetDirectoryName(System.Environment.GetCommandLineArgs()[0]);
-            path = path.Substring(0, path.LastIndexOf('\\'));
-            path = path.Substring(0, path.LastIndexOf('\\'));
+            path = System.IO.Path.GetDirectoryName(path);
+            path = System.IO.Path.GetDirectoryName(path);
 
-            path += "\\out.hex";
+            path = System.IO.Path.Combine(path, "out.hex");
             System.IO.FileStream fs = new System.IO.FileStream(path, System.IO.FileMode.Create);
             System.IO.BinaryWriter wr = new System.IO.BinaryWriter(fs);
             for (loop = 0; loop < length; loop++)
@@ -1961,9 +1961,7 @@ namespace BootloaderTools
                 length++;
             }
             myCrc.Init();
-            // Update shifts sendBuffer in place, but the CRC bytes are stored after it runs, and
-            // since the loop only reads indices 0..length-1 in reverse while modifying them, the
-            // payload bytes sent are the shifted values.
+            // The CRC covers sendBuffer[0..length-1] and leaves those bytes unchanged.
             myCrc.Update(sendBuffer, length);
             myCrc.Complete();
 
