@@ -137,6 +137,7 @@ namespace HexFileTools
             int loop, address;
             int dataLength;
             int checksum;
+            int upperAddress = 0;
             string text;
 
             // An image larger than 64 KiB uses 126-byte records, otherwise 32-byte records.
@@ -146,11 +147,18 @@ namespace HexFileTools
                 dataLength = 32;
             for (address = 0; address < bufferLength; address += dataLength)
             {
+                // Past 64 KiB a type 04 record sets the upper address, and the record keeps the
+                // lower 16 bits, as Parse reads them back.
+                if ((address >> 16) != upperAddress)
+                {
+                    upperAddress = address >> 16;
+                    fileOut.WriteLine(":02000004" + string.Format("{0,4:X4}", upperAddress) + string.Format("{0,2:X2}", (~(6 + (upperAddress >> 8) + (upperAddress & 0xFF)) + 1) & 0xff));
+                }
                 checksum = 0;
                 text = ":" + string.Format("{0,2:X2}", dataLength);
                 checksum += dataLength;
-                text += string.Format("{0,4:X4}", address);
-                checksum += (address >> 8);
+                text += string.Format("{0,4:X4}", address & 0xFFFF);
+                checksum += ((address >> 8) & 0xFF);
                 checksum += (address & 0xFF);
                 text += "00";
                 for (loop = 0; loop < dataLength; loop++)
