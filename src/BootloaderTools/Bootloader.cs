@@ -618,6 +618,7 @@ namespace BootloaderTools
 
                 //********Blendenskalentabelle von File read out build Array of Struct daraus machen 
 
+                myBlendenskala = new Blendenskala();
                 if (myBlendenskala.LoadSuitableScale(sLenstyp) == false)
                 {
                     System.Windows.Forms.MessageBox.Show("No valid lenstyp detected!");
@@ -769,6 +770,7 @@ namespace BootloaderTools
                 }
 
                 //********Focusskala Tabelle von File read out build Array of Struct daraus machen
+                myFokusskala = new Fokusskala();
                 if (myFokusskala.LoadSuitableScale(sLenstyp, sFocusRingTyp) == false)
                 {
                     System.Windows.Forms.MessageBox.Show("No valid lenstyp / Ringtyp detected!");
