@@ -95,6 +95,8 @@ namespace LensUpdate
                 }
                 if (bootloader.Connect(port, 9600, target) == false)
                 {
+                    // Exit closes the port a refused Connect leaves open; it may already be closed.
+                    try { bootloader.Exit(port, 9600, target); } catch (Exception) { }
                     labelStatus.Text = "Connect failed on port " + port;
                     return;
                 }
