@@ -20,6 +20,11 @@ namespace LensUpdate
 
         private Bootloader bootloader = new Bootloader();
 
+        /// <summary>
+        /// The start of sector 8, which FlashWrite erases for SST25.
+        /// </summary>
+        private const uint Sst25ImageAddress = 0x80000;
+
         public Form1()
         {
             InitializeComponent();
@@ -138,7 +143,7 @@ namespace LensUpdate
                     if (bootloader.ReadBootloaderVersion() == false) return "ReadBootloaderVersion failed";
                     // False also when the lens has no firmware header yet, which an update mends.
                     bootloader.ReadTargetFirmwareVersion(Sst25);
-                    if (bootloader.SetAddress(0, Sst25) == false) return "SetAddress failed";
+                    if (bootloader.SetAddress(Sst25 ? Sst25ImageAddress : 0, Sst25) == false) return "SetAddress failed";
                     return bootloader.FlashWrite(hex, Sst25) ? "done" : "FlashWrite failed";
                 });
             }
@@ -149,7 +154,7 @@ namespace LensUpdate
             RunJob(() =>
             {
                 HexFile hex = new HexFile();
-                if (bootloader.SetAddress(0, Sst25) == false) return "SetAddress failed";
+                if (bootloader.SetAddress(Sst25 ? Sst25ImageAddress : 0, Sst25) == false) return "SetAddress failed";
                 hex.bufferLength = 0x60000;
                 return bootloader.FlashRead(hex, Sst25, textBoxFile.Text) ? "done" : "FlashRead failed";
             });
