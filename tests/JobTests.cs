@@ -102,6 +102,28 @@ namespace LensUpdate.Tests
         }
 
         [Fact]
+        public void SecondLensInOneWindowGetsOnlyItsOwnTables()
+        {
+            using (var first = new LensStandIn())
+            using (var lens = new LensStandIn("--lens", "Compact Prime CP.3 100/T2.1", "--ring", "A   "))
+            using (Form1 form = Open(first.Port))
+            {
+                form.buttonUpdate.PerformClick();
+                Assert.Equal(Done, form.labelStatus.Text);
+
+                form.comboBoxPort.Text = lens.Port;
+                form.buttonUpdate.PerformClick();
+
+                // The 'E' right after the CP.3 100's last rows: no rows of the longer first tables.
+                Assert.EndsWith(": done", form.labelStatus.Text);
+                string spi = lens.Spi();
+                AssertTable(spi, 0x3D000, 8, "0040021580216", "2649226272200");
+                AssertTable(spi, 0x3E000, 32, "0996000800", "4035999999", "0372000450");
+                AssertTable(spi, 0x3E400, 32, "221199000800", "000000999999", "288000000450");
+            }
+        }
+
+        [Fact]
         public void ReadFlashWritesProgramFlashToHexFile()
         {
             using (var lens = new LensStandIn())
@@ -116,6 +138,28 @@ namespace LensUpdate.Tests
                 byte[] image = Image(ReadHex(form.textBoxFile.Text), 0x60000);
                 Assert.Equal(lens.Memory("flash"), image);
                 Assert.Equal(Image(ReadHex(LensStandIn.Firmware), 2048), image.Take(2048));
+            }
+        }
+
+        [Fact]
+        public void UpdateLensOnSst25WritesSector8AndReadFlashReadsIt()
+        {
+            using (var lens = new LensStandIn())
+            using (Form1 form = Open(lens.Port))
+            {
+                form.checkBoxSst25.Checked = true;
+                form.buttonUpdate.PerformClick();
+
+                Assert.EndsWith(": done", form.labelStatus.Text);
+                byte[] firmware = Image(ReadHex(LensStandIn.Firmware), 2048);
+                Assert.Equal(firmware, lens.Memory("spi").Skip(0x80000).Take(2048));
+                Assert.Equal("G   ", lens.Spi().Substring(510, 4));
+
+                form.textBoxFile.Text = Path.Combine(lens.Dir, "read.hex");
+                form.buttonReadFlash.PerformClick();
+
+                Assert.EndsWith(": done", form.labelStatus.Text);
+                Assert.Equal(firmware, Image(ReadHex(form.textBoxFile.Text), 2048));
             }
         }
 
@@ -283,6 +327,7 @@ namespace LensUpdate.Tests
         public void UnknownRingCodeEndsConnectAfterTheApertureScale()
         {
             using (var lens = new LensStandIn("--ring", "Q   "))
+            using (var good = new LensStandIn())
             using (Form1 form = Open(lens.Port))
             {
                 List<string> dialogs = ClickClosingDialogs(form.buttonUpdate);
@@ -292,6 +337,13 @@ namespace LensUpdate.Tests
                 string spi = lens.Spi();
                 AssertTable(spi, 0x3D000, 9, "0040015330153", "2006226272200");
                 Assert.Equal(Erased(0x1000), spi.Substring(0x3E000, 0x1000));
+
+                // The same window then updates a lens with a valid ring.
+                form.comboBoxPort.Text = good.Port;
+                form.buttonUpdate.PerformClick();
+
+                Assert.Equal(Done, form.labelStatus.Text);
+                Assert.Equal(Image(ReadHex(LensStandIn.Firmware), 2048), good.Memory("flash").Take(2048));
             }
         }
 
