@@ -363,6 +363,13 @@ namespace BootloaderTools
             {
                 if (logFlag == 1) logFs.WriteLine(String.Format("{0}... ", e.GetType().Name));
                 result = 0;
+                try
+                {
+                    myComPort.Close();
+                }
+                catch (Exception)
+                {
+                }
             }
             return result;
         }
@@ -538,6 +545,7 @@ namespace BootloaderTools
                 {
                     if (logFlag == 1) logFs.WriteLine(String.Format("{0}... ", e.GetType().Name));
                     System.Windows.Forms.MessageBox.Show("Can not read MOD meter from lens");
+                    return false;
                 }
 
                 //********Flash Adresse ADC MOD von der Lens auslesen
@@ -566,6 +574,7 @@ namespace BootloaderTools
                 {
                     if (logFlag == 1) logFs.WriteLine(String.Format("{0}... ", e.GetType().Name));
                     System.Windows.Forms.MessageBox.Show("Can not read ADC value for MOD Meter from lens");
+                    return false;
                 }
 
                 //********Flash Adresse Feet MOD von der Lens auslesen
@@ -1816,7 +1825,7 @@ namespace BootloaderTools
                 }
                 else if (receiveBuffer[0] == cCMD_FLASH_READ_DATA || (receiveBuffer[0] == cCMD_RAM_READ)) // memory problem
                 {
-                    return true;
+                    return false;
                 }
                 else // wrong answer
                 {
@@ -1926,7 +1935,7 @@ namespace BootloaderTools
                 }
                 else if (receiveBuffer[0] == cCMD_EEPROM_READ_DATA) // memory problem
                 {
-                    return true;
+                    return false;
                 }
                 else // wrong answer
                 {
