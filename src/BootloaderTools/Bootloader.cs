@@ -602,6 +602,7 @@ namespace BootloaderTools
                 {
                     if (logFlag == 1) logFs.WriteLine(String.Format("{0}... ", e.GetType().Name));
                     System.Windows.Forms.MessageBox.Show("Can not read MOD feet from lens");
+                    return false;
                 }
 
 
