@@ -8,8 +8,11 @@ of its bootloader, and does the work on memories of its own (SPI flash, program 
 
   python3 stubs/lens.py --port /tmp/ttyLENS [--lens "Supreme Prime 50/T1.5"] [--ring "G   "]
                         [--unit b] [--rs485 ADDRESS] [--dip] [--dump DIR]
+                        [--mute ADDRESS] [--memory-fault] [--no-eol]
 It links the pty slave at --port, prints the port path when ready and serves until killed;
 with --dump DIR it rewrites DIR/spi.bin, flash.bin and eeprom.bin after every change.
+Faults: --mute leaves a text read of the SPI flash at ADDRESS unanswered, --memory-fault answers
+the bootloader's reads with the bare command code (a memory problem), --no-eol ends no text answer.
 """
 import argparse, binascii, errno, os, signal, sys, time, tty
 
@@ -25,6 +28,7 @@ SIZES = {"spi": 0x100000, "flash": 0x60000, "eeprom": 0x1000}
 class Lens:
     def __init__(self, a, fd):
         self.a, self.fd = a, fd
+        self.eol = b"" if a.no_eol else EOL
         self.mem = {k: bytearray(b"\xff" * n) for k, n in SIZES.items()}
         spi = self.mem["spi"]
         spi[510:514] = a.ring.encode("latin-1")[:4].ljust(4)  # focus-ring type
@@ -50,7 +54,7 @@ class Lens:
                 time.sleep(0.001)
 
     def say(self, text):
-        self.send(text.encode("latin-1") + EOL)
+        self.send(text.encode("latin-1") + self.eol)
 
     def dump(self, name):
         if self.a.dump:
@@ -105,7 +109,8 @@ class Lens:
             self.say("K4" + self.a.lens.ljust(30))
         elif arg[0] == "!ReadSPIFlashMAIN" and len(arg) == 3:
             a, n = int(arg[1]), int(arg[2])
-            self.send(bytes(spi[a:a + n]) + EOL)
+            if a != self.a.mute:
+                self.send(bytes(spi[a:a + n]) + self.eol)
         elif arg[0] == "!CommandInterpretation" and len(arg) == 2:
             self.prog_mode = arg[1] == "1"
             self.say("Set Programming Mode" if self.prog_mode else "Set Normal Mode")
@@ -178,6 +183,8 @@ class Lens:
             spi[a:a + 0x10000] = b"\xff" * len(spi[a:a + 0x10000])
             self.dump("spi")
             return ok
+        if c in (0x16, 0x23, 0x25, 0x26) and self.a.memory_fault:
+            return bytes([c])
         if c in (0x16, 0x23, 0x25, 0x26) and (len(d) == 1 or c == 0x26):
             n = 8 if c == 0x26 else d[0]
             data = bytes(self.mem[mem][self.ptr:self.ptr + n])
@@ -207,6 +214,9 @@ def main():
     ap.add_argument("--rs485", type=int, metavar="ADDRESS")
     ap.add_argument("--dip", action="store_true")
     ap.add_argument("--dump", metavar="DIR")
+    ap.add_argument("--mute", type=int, metavar="ADDRESS")
+    ap.add_argument("--memory-fault", action="store_true")
+    ap.add_argument("--no-eol", action="store_true")
     a = ap.parse_args()
     if a.dump:
         os.makedirs(a.dump, exist_ok=True)

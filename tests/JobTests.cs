@@ -183,6 +183,25 @@ namespace LensUpdate.Tests
         }
 
         [Fact]
+        public void MemoryProblemFailsReadFlashAndReadEeprom()
+        {
+            using (var lens = new LensStandIn("--memory-fault"))
+            using (Form1 form = Open(lens.Port))
+            {
+                form.textBoxFile.Text = Path.Combine(lens.Dir, "read.hex");
+                form.buttonReadFlash.PerformClick();
+
+                Assert.Equal(DoneUnread.Replace("done", "FlashRead failed"), form.labelStatus.Text);
+                Assert.False(File.Exists(form.textBoxFile.Text));
+
+                form.buttonReadEeprom.PerformClick();
+
+                Assert.Equal(DoneUnread.Replace("done", "EepromRead failed"), form.labelStatus.Text);
+                Assert.False(File.Exists(form.textBoxFile.Text));
+            }
+        }
+
+        [Fact]
         public void SendSetAddressIsAnswered()
         {
             using (var lens = new LensStandIn())
@@ -306,6 +325,20 @@ namespace LensUpdate.Tests
 
                 Assert.Equal("No lens answers on port " + port, form.labelStatus.Text);
             }
+
+            // A lens whose answers never end a line is not found either, and the port is closed
+            // again for the next job.
+            using (var lens = new LensStandIn("--no-eol"))
+            using (var good = new LensStandIn())
+            using (Form1 form = Open(lens.Port))
+            {
+                form.buttonUpdate.PerformClick();
+                Assert.Equal("No lens answers on port " + lens.Port, form.labelStatus.Text);
+
+                form.comboBoxPort.Text = good.Port;
+                form.buttonUpdate.PerformClick();
+                Assert.Equal(Done, form.labelStatus.Text);
+            }
         }
 
         [Fact]
@@ -344,6 +377,23 @@ namespace LensUpdate.Tests
 
                 Assert.Equal(Done, form.labelStatus.Text);
                 Assert.Equal(Image(ReadHex(LensStandIn.Firmware), 2048), good.Memory("flash").Take(2048));
+            }
+        }
+
+        [Fact]
+        public void UnreadModValuesEndConnectBeforeTheScales()
+        {
+            // The MOD in metres, the ADC value at the MOD and the MOD in feet, each unanswered.
+            foreach (var (address, dialog) in new[] { ("16584", "Can not read MOD meter from lens"),
+                ("536", "Can not read ADC value for MOD Meter from lens"), ("16594", "Can not read MOD feet from lens") })
+            {
+                using (var lens = new LensStandIn("--mute", address))
+                using (Form1 form = Open(lens.Port))
+                {
+                    Assert.Equal(new[] { dialog }, ClickClosingDialogs(form.buttonUpdate));
+                    Assert.Equal("Connect failed on port " + lens.Port, form.labelStatus.Text);
+                    Assert.Equal(Erased(0x2000), lens.Spi().Substring(0x3D000, 0x2000));
+                }
             }
         }
 
