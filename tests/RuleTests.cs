@@ -9,8 +9,10 @@ using SchreibeFokusskala;
 using Xunit;
 
 // Expected values are literals from the first commit's tables: CP.3 28 metre table in
-// src/Fokusskala-class.cs, its feet table in src/fokusskala.17.cs, Supreme Prime 15 in
-// src/Fokusskala.54.cs / .24.cs, Supreme Prime 150 in src/Fokusskala.53.cs / .23.cs.
+// src/SchreibeFokusskala/Fokusskala_CP3_XD_28_Meter.cs, its feet table in
+// src/SchreibeFokusskala/Fokusskala_CP3_XD_28_Feet.cs, Supreme Prime 15 in
+// src/SchreibeFokusskala/Fokusskala_Supreme_Prime_15_Meter.cs / _Feet.cs, Supreme Prime 150 in
+// src/SchreibeFokusskala/Fokusskala_Supreme_Prime_150_Meter.cs / _Feet.cs.
 namespace LensUpdate.Tests
 {
     public class FokusskalaRuleTests

@@ -1,5 +1,5 @@
 //-----------------------------------------------------------------------
-// Datei    : fokusskala.cs
+// Datei    : Fokusskala_CP3_XD_28_Feet.cs
 // Inhalt   : Klasse mit Scaler-Daten fuer CP3XD,28 Feet Objektiv
 //-----------------------------------------------------------------------
 
