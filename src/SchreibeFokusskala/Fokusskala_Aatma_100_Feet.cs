@@ -16,9 +16,9 @@ namespace SchreibeFokusskala
         /// </summary>
         public bool Fokusgravurdaten_Aatma_100_Feet (string sFocusRingTyp)
         {
-            // The name reads as an error flag, but the code sets it to true only on a match. It
+            // The code sets it to true only on a match. It
             // stays false when no ring type matches, so callers must treat true as success.
-            bool bFehlerIstAufgetreten = false;
+            bool bFocusRingTypGefunden = false;
             // Engraving marks are six-digit, zero-padded strings, ordered from nearest to
             // farthest. Each index pairs with the same index in the angle and ADC tables below, so
             // an entry cannot be inserted or removed here without shifting every table.
@@ -118,7 +118,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
                 // Only this first pass, over the angle tables, sets the return value. A key that
                 // appears only in the ADC pass would fill the ADC strings and still return false.
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
 
             // Each following ring type adds roughly 784 to 785 at index 0 over the one before.
@@ -164,7 +164,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009299";
                 Fokusgravuren_Feet[36].acDrehwinkel = "004957";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // The keys are tested one after another and are not chained with else. This works
             // because every key differs from the others, so at most one block runs for any input.
@@ -208,7 +208,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009328";
                 Fokusgravuren_Feet[36].acDrehwinkel = "004972";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Like every block in this pass, this one writes all 38 angles and then sets the flag.
             if (sFocusRingTyp.Equals ("GG  "))
@@ -251,7 +251,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009356";
                 Fokusgravuren_Feet[36].acDrehwinkel = "004988";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed four-letter types sit between the matching two-letter types, in the order E,
             // EG, G, GH, G... Their index-0 angle is again about 784 above the previous type.
@@ -295,7 +295,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009385";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005003";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded to four characters with two spaces.
             if (sFocusRingTyp.Equals ("HH  "))
@@ -338,7 +338,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009414";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005018";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between HH and JJ. Its index-0 angle of 255951 lies 784 above HH at
             // 255167.
@@ -382,7 +382,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009443";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005034";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
 
             // Two-letter key, padded with two spaces.
@@ -426,7 +426,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009472";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005049";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between JJ and KK.
             if (sFocusRingTyp.Equals ("JKJK"))
@@ -469,7 +469,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009501";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005065";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded with two spaces.
             if (sFocusRingTyp.Equals ("KK  "))
@@ -512,7 +512,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009530";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005080";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between KK and LL.
             if (sFocusRingTyp.Equals ("KLKL"))
@@ -555,7 +555,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009559";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005096";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded with two spaces.
             if (sFocusRingTyp.Equals ("LL  "))
@@ -598,7 +598,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009588";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005111";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between LL and NN.
             if (sFocusRingTyp.Equals ("LNLN"))
@@ -641,7 +641,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009617";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005126";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded with two spaces.
             if (sFocusRingTyp.Equals ("NN  "))
@@ -684,7 +684,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009646";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005142";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between NN and PP.
             if (sFocusRingTyp.Equals ("NPNP"))
@@ -727,7 +727,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009675";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005157";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded with two spaces.
             if (sFocusRingTyp.Equals ("PP  "))
@@ -770,7 +770,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009704";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005173";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between PP and RR.
             if (sFocusRingTyp.Equals ("PRPR"))
@@ -813,7 +813,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009733";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005188";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded with two spaces.
             if (sFocusRingTyp.Equals ("RR  "))
@@ -856,7 +856,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009762";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005204";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between RR and SS.
             if (sFocusRingTyp.Equals ("RSRS"))
@@ -899,7 +899,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009791";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005219";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded with two spaces.
             if (sFocusRingTyp.Equals ("SS  "))
@@ -942,7 +942,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009819";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005234";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between SS and TT.
             if (sFocusRingTyp.Equals ("STST"))
@@ -985,7 +985,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009848";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005250";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded with two spaces.
             if (sFocusRingTyp.Equals ("TT  "))
@@ -1028,7 +1028,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009877";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005265";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between TT and UU.
             if (sFocusRingTyp.Equals ("TUTU"))
@@ -1071,7 +1071,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009906";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005281";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded with two spaces.
             if (sFocusRingTyp.Equals ("UU  "))
@@ -1114,7 +1114,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009935";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005296";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Mixed type between UU and VV.
             if (sFocusRingTyp.Equals ("UVUV"))
@@ -1157,7 +1157,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009964";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005311";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Two-letter key, padded with two spaces.
             if (sFocusRingTyp.Equals ("VV  "))
@@ -1200,7 +1200,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "009993";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005327";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // This is the last ring type in the angle pass, with the largest angles. Its index-0
             // value is 271637, and index 35 is the only six-digit angle in this column that
@@ -1245,7 +1245,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Feet[35].acDrehwinkel = "010022";
                 Fokusgravuren_Feet[36].acDrehwinkel = "005342";
                 Fokusgravuren_Feet[37].acDrehwinkel = "000000";
-                bFehlerIstAufgetreten = true;
+                bFocusRingTypGefunden = true;
             }
             // Second pass over the same keys, for the ADC readings. Each key must appear in both
             // passes with identical spelling and padding. Otherwise a matched type gets angles
@@ -2395,7 +2395,7 @@ namespace SchreibeFokusskala
             }
             // Returns true only if one of the angle blocks ran. No exception is raised for an
             // unknown ring type.
-            return bFehlerIstAufgetreten;
+            return bFocusRingTypGefunden;
         }
     }
 }

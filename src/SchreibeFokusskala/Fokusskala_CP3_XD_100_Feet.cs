@@ -15,7 +15,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    // angles and sensor readings keep whatever an earlier call left in them. The caller therefore
    // has to check the return value before writing the table to the lens. A null sFocusRingTyp
    // throws at the first Equals call, after the engravings below have already been written.
-   bool bb = false;
+   bool bFocusRingTypGefunden = false;
    // The engraved distances are the same for every variant, so they are written before the variant
    // check and are written even when the variant is unknown. The table always holds exactly 30
    // entries, indexes 0 to 29. Each engraving is a six-digit, zero-padded string in ascending
@@ -58,7 +58,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[27].acDrehwinkel = "008533";   Fokusgravuren_Feet[28].acDrehwinkel = "004238";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
    // The success flag is set only in the angle pass. A variant that is added only to the
    // sensor-reading pass would get its readings written but still return false.
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    // Each variant in this pass needs a matching block with exactly the same code string in the
@@ -75,7 +75,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037212";   Fokusgravuren_Feet[22].acDrehwinkel = "031627";   Fokusgravuren_Feet[23].acDrehwinkel = "027499";
    Fokusgravuren_Feet[24].acDrehwinkel = "021808";   Fokusgravuren_Feet[25].acDrehwinkel = "017327";   Fokusgravuren_Feet[26].acDrehwinkel = "014373";
    Fokusgravuren_Feet[27].acDrehwinkel = "008546";   Fokusgravuren_Feet[28].acDrehwinkel = "004244";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("AA  "))
@@ -90,7 +90,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037270";   Fokusgravuren_Feet[22].acDrehwinkel = "031676";   Fokusgravuren_Feet[23].acDrehwinkel = "027542";
    Fokusgravuren_Feet[24].acDrehwinkel = "021842";   Fokusgravuren_Feet[25].acDrehwinkel = "017353";   Fokusgravuren_Feet[26].acDrehwinkel = "014395";
    Fokusgravuren_Feet[27].acDrehwinkel = "008559";   Fokusgravuren_Feet[28].acDrehwinkel = "004251";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("ABAB"))
@@ -105,7 +105,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037327";   Fokusgravuren_Feet[22].acDrehwinkel = "031724";   Fokusgravuren_Feet[23].acDrehwinkel = "027584";
    Fokusgravuren_Feet[24].acDrehwinkel = "021876";   Fokusgravuren_Feet[25].acDrehwinkel = "017380";   Fokusgravuren_Feet[26].acDrehwinkel = "014418";
    Fokusgravuren_Feet[27].acDrehwinkel = "008572";   Fokusgravuren_Feet[28].acDrehwinkel = "004257";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("BB  "))
@@ -120,7 +120,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037385";   Fokusgravuren_Feet[22].acDrehwinkel = "031773";   Fokusgravuren_Feet[23].acDrehwinkel = "027627";
    Fokusgravuren_Feet[24].acDrehwinkel = "021909";   Fokusgravuren_Feet[25].acDrehwinkel = "017407";   Fokusgravuren_Feet[26].acDrehwinkel = "014440";
    Fokusgravuren_Feet[27].acDrehwinkel = "008586";   Fokusgravuren_Feet[28].acDrehwinkel = "004264";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("BCBC"))
@@ -135,7 +135,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037442";   Fokusgravuren_Feet[22].acDrehwinkel = "031822";   Fokusgravuren_Feet[23].acDrehwinkel = "027669";
    Fokusgravuren_Feet[24].acDrehwinkel = "021943";   Fokusgravuren_Feet[25].acDrehwinkel = "017434";   Fokusgravuren_Feet[26].acDrehwinkel = "014462";
    Fokusgravuren_Feet[27].acDrehwinkel = "008599";   Fokusgravuren_Feet[28].acDrehwinkel = "004270";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("CC  "))
@@ -150,7 +150,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037500";   Fokusgravuren_Feet[22].acDrehwinkel = "031871";   Fokusgravuren_Feet[23].acDrehwinkel = "027712";
    Fokusgravuren_Feet[24].acDrehwinkel = "021977";   Fokusgravuren_Feet[25].acDrehwinkel = "017460";   Fokusgravuren_Feet[26].acDrehwinkel = "014484";
    Fokusgravuren_Feet[27].acDrehwinkel = "008612";   Fokusgravuren_Feet[28].acDrehwinkel = "004277";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("CECE"))
@@ -165,7 +165,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037557";   Fokusgravuren_Feet[22].acDrehwinkel = "031920";   Fokusgravuren_Feet[23].acDrehwinkel = "027754";
    Fokusgravuren_Feet[24].acDrehwinkel = "022010";   Fokusgravuren_Feet[25].acDrehwinkel = "017487";   Fokusgravuren_Feet[26].acDrehwinkel = "014506";
    Fokusgravuren_Feet[27].acDrehwinkel = "008625";   Fokusgravuren_Feet[28].acDrehwinkel = "004283";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("EE  "))
@@ -180,7 +180,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037615";   Fokusgravuren_Feet[22].acDrehwinkel = "031969";   Fokusgravuren_Feet[23].acDrehwinkel = "027797";
    Fokusgravuren_Feet[24].acDrehwinkel = "022044";   Fokusgravuren_Feet[25].acDrehwinkel = "017514";   Fokusgravuren_Feet[26].acDrehwinkel = "014528";
    Fokusgravuren_Feet[27].acDrehwinkel = "008638";   Fokusgravuren_Feet[28].acDrehwinkel = "004290";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("EGEG"))
@@ -195,7 +195,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037672";   Fokusgravuren_Feet[22].acDrehwinkel = "032017";   Fokusgravuren_Feet[23].acDrehwinkel = "027839";
    Fokusgravuren_Feet[24].acDrehwinkel = "022078";   Fokusgravuren_Feet[25].acDrehwinkel = "017541";   Fokusgravuren_Feet[26].acDrehwinkel = "014551";
    Fokusgravuren_Feet[27].acDrehwinkel = "008652";   Fokusgravuren_Feet[28].acDrehwinkel = "004297";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("GG  "))
@@ -210,7 +210,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037730";   Fokusgravuren_Feet[22].acDrehwinkel = "032066";   Fokusgravuren_Feet[23].acDrehwinkel = "027882";
    Fokusgravuren_Feet[24].acDrehwinkel = "022111";   Fokusgravuren_Feet[25].acDrehwinkel = "017567";   Fokusgravuren_Feet[26].acDrehwinkel = "014573";
    Fokusgravuren_Feet[27].acDrehwinkel = "008665";   Fokusgravuren_Feet[28].acDrehwinkel = "004303";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("GHGH"))
@@ -225,7 +225,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037787";   Fokusgravuren_Feet[22].acDrehwinkel = "032115";   Fokusgravuren_Feet[23].acDrehwinkel = "027924"; 
    Fokusgravuren_Feet[24].acDrehwinkel = "022145";   Fokusgravuren_Feet[25].acDrehwinkel = "017594";   Fokusgravuren_Feet[26].acDrehwinkel = "014595"; 
    Fokusgravuren_Feet[27].acDrehwinkel = "008678";   Fokusgravuren_Feet[28].acDrehwinkel = "004310";   Fokusgravuren_Feet[29].acDrehwinkel = "000000"; 
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("HH  "))
@@ -240,7 +240,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037844";   Fokusgravuren_Feet[22].acDrehwinkel = "032164";   Fokusgravuren_Feet[23].acDrehwinkel = "027967"; 
    Fokusgravuren_Feet[24].acDrehwinkel = "022179";   Fokusgravuren_Feet[25].acDrehwinkel = "017621";   Fokusgravuren_Feet[26].acDrehwinkel = "014617"; 
    Fokusgravuren_Feet[27].acDrehwinkel = "008691";   Fokusgravuren_Feet[28].acDrehwinkel = "004316";   Fokusgravuren_Feet[29].acDrehwinkel = "000000"; 
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("HJHJ"))
@@ -255,7 +255,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037902";   Fokusgravuren_Feet[22].acDrehwinkel = "032213";   Fokusgravuren_Feet[23].acDrehwinkel = "028009";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022212";   Fokusgravuren_Feet[25].acDrehwinkel = "017648";   Fokusgravuren_Feet[26].acDrehwinkel = "014639";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008704";   Fokusgravuren_Feet[28].acDrehwinkel = "004323";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("JJ  "))
@@ -270,7 +270,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "037959";   Fokusgravuren_Feet[22].acDrehwinkel = "032262";   Fokusgravuren_Feet[23].acDrehwinkel = "028051";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022246";   Fokusgravuren_Feet[25].acDrehwinkel = "017674";   Fokusgravuren_Feet[26].acDrehwinkel = "014662";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008718";   Fokusgravuren_Feet[28].acDrehwinkel = "004329";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("JKJK"))
@@ -285,7 +285,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038017";   Fokusgravuren_Feet[22].acDrehwinkel = "032310";   Fokusgravuren_Feet[23].acDrehwinkel = "028094";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022280";   Fokusgravuren_Feet[25].acDrehwinkel = "017701";   Fokusgravuren_Feet[26].acDrehwinkel = "014684";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008731";   Fokusgravuren_Feet[28].acDrehwinkel = "004336";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("KK  "))
@@ -300,7 +300,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038074";   Fokusgravuren_Feet[22].acDrehwinkel = "032359";   Fokusgravuren_Feet[23].acDrehwinkel = "028136";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022313";   Fokusgravuren_Feet[25].acDrehwinkel = "017728";   Fokusgravuren_Feet[26].acDrehwinkel = "014706";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008744";   Fokusgravuren_Feet[28].acDrehwinkel = "004342";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("KLKL"))
@@ -315,7 +315,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038132";   Fokusgravuren_Feet[22].acDrehwinkel = "032408";   Fokusgravuren_Feet[23].acDrehwinkel = "028179";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022347";   Fokusgravuren_Feet[25].acDrehwinkel = "017755";   Fokusgravuren_Feet[26].acDrehwinkel = "014728";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008757";   Fokusgravuren_Feet[28].acDrehwinkel = "004349";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("LL  "))
@@ -330,7 +330,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038189";   Fokusgravuren_Feet[22].acDrehwinkel = "032457";   Fokusgravuren_Feet[23].acDrehwinkel = "028221";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022381";   Fokusgravuren_Feet[25].acDrehwinkel = "017781";   Fokusgravuren_Feet[26].acDrehwinkel = "014750";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008770";   Fokusgravuren_Feet[28].acDrehwinkel = "004356";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("LNLN"))
@@ -345,7 +345,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038247";   Fokusgravuren_Feet[22].acDrehwinkel = "032506";   Fokusgravuren_Feet[23].acDrehwinkel = "028264";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022414";   Fokusgravuren_Feet[25].acDrehwinkel = "017808";   Fokusgravuren_Feet[26].acDrehwinkel = "014773";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008784";   Fokusgravuren_Feet[28].acDrehwinkel = "004362";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("NN  "))
@@ -360,7 +360,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038304";   Fokusgravuren_Feet[22].acDrehwinkel = "032555";   Fokusgravuren_Feet[23].acDrehwinkel = "028306"; 
    Fokusgravuren_Feet[24].acDrehwinkel = "022448";   Fokusgravuren_Feet[25].acDrehwinkel = "017835";   Fokusgravuren_Feet[26].acDrehwinkel = "014795"; 
    Fokusgravuren_Feet[27].acDrehwinkel = "008797";   Fokusgravuren_Feet[28].acDrehwinkel = "004369";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("NPNP"))
@@ -375,7 +375,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038362";   Fokusgravuren_Feet[22].acDrehwinkel = "032603";   Fokusgravuren_Feet[23].acDrehwinkel = "028349";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022482";   Fokusgravuren_Feet[25].acDrehwinkel = "017862";   Fokusgravuren_Feet[26].acDrehwinkel = "014817";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008810";   Fokusgravuren_Feet[28].acDrehwinkel = "004375";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("PP  "))
@@ -390,7 +390,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038419";   Fokusgravuren_Feet[22].acDrehwinkel = "032652";   Fokusgravuren_Feet[23].acDrehwinkel = "028391";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022515";   Fokusgravuren_Feet[25].acDrehwinkel = "017888";   Fokusgravuren_Feet[26].acDrehwinkel = "014839";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008823";   Fokusgravuren_Feet[28].acDrehwinkel = "004382";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("PRPR"))
@@ -405,7 +405,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038477";   Fokusgravuren_Feet[22].acDrehwinkel = "032701";   Fokusgravuren_Feet[23].acDrehwinkel = "028434";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022549";   Fokusgravuren_Feet[25].acDrehwinkel = "017915";   Fokusgravuren_Feet[26].acDrehwinkel = "014861";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008836";   Fokusgravuren_Feet[28].acDrehwinkel = "004388";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("RR  "))
@@ -420,7 +420,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038534";   Fokusgravuren_Feet[22].acDrehwinkel = "032750";   Fokusgravuren_Feet[23].acDrehwinkel = "028476";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022583";   Fokusgravuren_Feet[25].acDrehwinkel = "017942";   Fokusgravuren_Feet[26].acDrehwinkel = "014884";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008850";   Fokusgravuren_Feet[28].acDrehwinkel = "004395";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("RSRS"))
@@ -435,7 +435,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038591";   Fokusgravuren_Feet[22].acDrehwinkel = "032799";   Fokusgravuren_Feet[23].acDrehwinkel = "028519";   
    Fokusgravuren_Feet[24].acDrehwinkel = "022616";   Fokusgravuren_Feet[25].acDrehwinkel = "017969";   Fokusgravuren_Feet[26].acDrehwinkel = "014906";   
    Fokusgravuren_Feet[27].acDrehwinkel = "008863";   Fokusgravuren_Feet[28].acDrehwinkel = "004401";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("SS  "))
@@ -450,7 +450,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038649";   Fokusgravuren_Feet[22].acDrehwinkel = "032847";   Fokusgravuren_Feet[23].acDrehwinkel = "028561";   
    Fokusgravuren_Feet[24].acDrehwinkel = "022650";   Fokusgravuren_Feet[25].acDrehwinkel = "017995";   Fokusgravuren_Feet[26].acDrehwinkel = "014928";   
    Fokusgravuren_Feet[27].acDrehwinkel = "008876";   Fokusgravuren_Feet[28].acDrehwinkel = "004408";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("STST"))
@@ -465,7 +465,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038706";   Fokusgravuren_Feet[22].acDrehwinkel = "032896";   Fokusgravuren_Feet[23].acDrehwinkel = "028603";   
    Fokusgravuren_Feet[24].acDrehwinkel = "022684";   Fokusgravuren_Feet[25].acDrehwinkel = "018022";   Fokusgravuren_Feet[26].acDrehwinkel = "014950";   
    Fokusgravuren_Feet[27].acDrehwinkel = "008889";   Fokusgravuren_Feet[28].acDrehwinkel = "004415";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("TT  "))
@@ -480,7 +480,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038764";   Fokusgravuren_Feet[22].acDrehwinkel = "032945";   Fokusgravuren_Feet[23].acDrehwinkel = "028646";   
    Fokusgravuren_Feet[24].acDrehwinkel = "022717";   Fokusgravuren_Feet[25].acDrehwinkel = "018049";   Fokusgravuren_Feet[26].acDrehwinkel = "014972";   
    Fokusgravuren_Feet[27].acDrehwinkel = "008902";   Fokusgravuren_Feet[28].acDrehwinkel = "004421";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("TUTU"))
@@ -495,7 +495,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038821";   Fokusgravuren_Feet[22].acDrehwinkel = "032994";   Fokusgravuren_Feet[23].acDrehwinkel = "028688";   
    Fokusgravuren_Feet[24].acDrehwinkel = "022751";   Fokusgravuren_Feet[25].acDrehwinkel = "018076";   Fokusgravuren_Feet[26].acDrehwinkel = "014995";   
    Fokusgravuren_Feet[27].acDrehwinkel = "008916";   Fokusgravuren_Feet[28].acDrehwinkel = "004428";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("UU  "))
@@ -510,7 +510,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038879";   Fokusgravuren_Feet[22].acDrehwinkel = "033043";   Fokusgravuren_Feet[23].acDrehwinkel = "028731";   
    Fokusgravuren_Feet[24].acDrehwinkel = "022785";   Fokusgravuren_Feet[25].acDrehwinkel = "018102";   Fokusgravuren_Feet[26].acDrehwinkel = "015017";   
    Fokusgravuren_Feet[27].acDrehwinkel = "008929";   Fokusgravuren_Feet[28].acDrehwinkel = "004434";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("UVUV"))
@@ -525,7 +525,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038936";   Fokusgravuren_Feet[22].acDrehwinkel = "033092";   Fokusgravuren_Feet[23].acDrehwinkel = "028773";   
    Fokusgravuren_Feet[24].acDrehwinkel = "022818";   Fokusgravuren_Feet[25].acDrehwinkel = "018129";   Fokusgravuren_Feet[26].acDrehwinkel = "015039";   
    Fokusgravuren_Feet[27].acDrehwinkel = "008942";   Fokusgravuren_Feet[28].acDrehwinkel = "004441";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("VV  "))
@@ -540,7 +540,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "038994";   Fokusgravuren_Feet[22].acDrehwinkel = "033140";   Fokusgravuren_Feet[23].acDrehwinkel = "028816";   
    Fokusgravuren_Feet[24].acDrehwinkel = "022852";   Fokusgravuren_Feet[25].acDrehwinkel = "018156";   Fokusgravuren_Feet[26].acDrehwinkel = "015061";   
    Fokusgravuren_Feet[27].acDrehwinkel = "008955";   Fokusgravuren_Feet[28].acDrehwinkel = "004447";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("VWVW"))
@@ -555,7 +555,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "039051";   Fokusgravuren_Feet[22].acDrehwinkel = "033189";   Fokusgravuren_Feet[23].acDrehwinkel = "028858";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022886";   Fokusgravuren_Feet[25].acDrehwinkel = "018183";   Fokusgravuren_Feet[26].acDrehwinkel = "015083";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008968";   Fokusgravuren_Feet[28].acDrehwinkel = "004454";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("WW  "))
@@ -570,7 +570,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "039109";   Fokusgravuren_Feet[22].acDrehwinkel = "033238";   Fokusgravuren_Feet[23].acDrehwinkel = "028901";  
    Fokusgravuren_Feet[24].acDrehwinkel = "022919";   Fokusgravuren_Feet[25].acDrehwinkel = "018209";   Fokusgravuren_Feet[26].acDrehwinkel = "015105";  
    Fokusgravuren_Feet[27].acDrehwinkel = "008982";   Fokusgravuren_Feet[28].acDrehwinkel = "004460";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("WXWX"))
@@ -585,7 +585,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "039166";   Fokusgravuren_Feet[22].acDrehwinkel = "033287";   Fokusgravuren_Feet[23].acDrehwinkel = "028943"; 
    Fokusgravuren_Feet[24].acDrehwinkel = "022953";   Fokusgravuren_Feet[25].acDrehwinkel = "018236";   Fokusgravuren_Feet[26].acDrehwinkel = "015128"; 
    Fokusgravuren_Feet[27].acDrehwinkel = "008995";   Fokusgravuren_Feet[28].acDrehwinkel = "004467";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("XX  "))
@@ -600,7 +600,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "039223";   Fokusgravuren_Feet[22].acDrehwinkel = "033336";   Fokusgravuren_Feet[23].acDrehwinkel = "028986"; 
    Fokusgravuren_Feet[24].acDrehwinkel = "022987";   Fokusgravuren_Feet[25].acDrehwinkel = "018263";   Fokusgravuren_Feet[26].acDrehwinkel = "015150"; 
    Fokusgravuren_Feet[27].acDrehwinkel = "009008";   Fokusgravuren_Feet[28].acDrehwinkel = "004474";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("XYXY"))
@@ -615,7 +615,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "039281";   Fokusgravuren_Feet[22].acDrehwinkel = "033385";   Fokusgravuren_Feet[23].acDrehwinkel = "029028";  
    Fokusgravuren_Feet[24].acDrehwinkel = "023020";   Fokusgravuren_Feet[25].acDrehwinkel = "018290";   Fokusgravuren_Feet[26].acDrehwinkel = "015172";  
    Fokusgravuren_Feet[27].acDrehwinkel = "009021";   Fokusgravuren_Feet[28].acDrehwinkel = "004480";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("YY  "))
@@ -630,7 +630,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "039338";   Fokusgravuren_Feet[22].acDrehwinkel = "033433";   Fokusgravuren_Feet[23].acDrehwinkel = "029070";  
    Fokusgravuren_Feet[24].acDrehwinkel = "023054";   Fokusgravuren_Feet[25].acDrehwinkel = "018316";   Fokusgravuren_Feet[26].acDrehwinkel = "015194";  
    Fokusgravuren_Feet[27].acDrehwinkel = "009034";   Fokusgravuren_Feet[28].acDrehwinkel = "004487";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("YZYZ"))
@@ -645,7 +645,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "039396";   Fokusgravuren_Feet[22].acDrehwinkel = "033482";   Fokusgravuren_Feet[23].acDrehwinkel = "029113";  
    Fokusgravuren_Feet[24].acDrehwinkel = "023088";   Fokusgravuren_Feet[25].acDrehwinkel = "018343";   Fokusgravuren_Feet[26].acDrehwinkel = "015216";  
    Fokusgravuren_Feet[27].acDrehwinkel = "009048";   Fokusgravuren_Feet[28].acDrehwinkel = "004493";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    if (sFocusRingTyp.Equals("ZZ  "))
@@ -660,7 +660,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
    Fokusgravuren_Feet[21].acDrehwinkel = "039453";   Fokusgravuren_Feet[22].acDrehwinkel = "033531";   Fokusgravuren_Feet[23].acDrehwinkel = "029155";  
    Fokusgravuren_Feet[24].acDrehwinkel = "023121";   Fokusgravuren_Feet[25].acDrehwinkel = "018370";   Fokusgravuren_Feet[26].acDrehwinkel = "015239";  
    Fokusgravuren_Feet[27].acDrehwinkel = "009061";   Fokusgravuren_Feet[28].acDrehwinkel = "004500";   Fokusgravuren_Feet[29].acDrehwinkel = "000000";
-   bb = true;
+   bFocusRingTypGefunden = true;
    }
 
    // This is the second pass, over the same variant codes, and it sets only the sensor readings.
@@ -1250,7 +1250,7 @@ public bool Fokusgravurdaten_CP3_XD_100_Feet(string sFocusRingTyp)
   }
 // The flag is true if any angle block matched, and false for an unknown code. The engravings are
 // written in both cases.
-return(bb);
+return(bFocusRingTypGefunden);
 }
 // ---> Ende: hier die im Gravurdatenblatt vorkommenden Fokusringe mit KonstantStr aufrufen
 

@@ -19,7 +19,7 @@ namespace SchreibeFokusskala
             // Only the angle blocks set this flag. The ADC blocks test the same codes but leave it
             // alone. A new ring type therefore needs an angle block that sets the flag and a
             // matching ADC block, or the method reports success with a half-filled table.
-            bool b_QuellProgramm = false;
+            bool bFocusRingTypGefunden = false;
 
             // The table needs at least 41 rows, indices 0 to 40. A shorter array throws
             // IndexOutOfRangeException partway through, leaving the rows before it already
@@ -128,7 +128,7 @@ namespace SchreibeFokusskala
 
                 // Set inside every angle block, so any one recognised code makes the method return
                 // true.
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -181,7 +181,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003703";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -232,7 +232,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003715";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -283,7 +283,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003726";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -333,7 +333,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003737";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -383,7 +383,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003749";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -433,7 +433,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003760";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -483,7 +483,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003772";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -533,7 +533,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003783";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -583,7 +583,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003795";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -633,7 +633,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003806";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -683,7 +683,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003817";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -733,7 +733,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003829";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -783,7 +783,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003840";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -833,7 +833,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003852";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -883,7 +883,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003863";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -933,7 +933,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003875";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -983,7 +983,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003886";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -1033,7 +1033,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003897";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -1084,7 +1084,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "003909";
                 Fokusgravuren_Meter[40].acDrehwinkel = "000000";
 
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -1137,7 +1137,7 @@ namespace SchreibeFokusskala
 
                 // This is the last place the flag is set. The ADC blocks that follow cannot change
                 // the return value.
-                b_QuellProgramm = true;
+                bFocusRingTypGefunden = true;
             }
 
             // -------------------------------------------
@@ -2158,7 +2158,7 @@ namespace SchreibeFokusskala
             }
 
             // True if any angle block ran. The mark column has been rewritten either way.
-            return b_QuellProgramm;
+            return bFocusRingTypGefunden;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace SchreibeFokusskala
 		{
 			// Only the angle blocks set this flag, so it reports whether an angle set was written.
 			// The sensor blocks test the same codes, so a recognised type always gets both.
-			Boolean phase0MapBit = false;
+			Boolean bFocusRingTypGefunden = false;
 
 			// The engraved distances do not depend on the ring type and are written for every
 			// call, even an unknown one. Each is a six-character zero-padded string, and the
@@ -98,7 +98,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[27].acDrehwinkel = "004047";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
 				// Set only after all 29 angles of this type are written.
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			// From one listed type to the next, the angle at index 0 rises by about 748 (242481 -
@@ -137,7 +137,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008207";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004060";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			// The blocks follow a fixed order: each double code (for example "HH  ") is followed
@@ -175,7 +175,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008232";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004072";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("HJHJ"))
@@ -209,7 +209,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008258";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004085";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			// Same layout as the blocks above, with all 29 indices written. Leaving an index out
@@ -245,7 +245,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008283";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004097";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("JKJK"))
@@ -279,7 +279,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008308";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004110";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("KK  "))
@@ -313,7 +313,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008334";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004122";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("KLKL"))
@@ -347,7 +347,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008359";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004135";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("LL  "))
@@ -381,7 +381,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008384";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004147";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("LNLN"))
@@ -415,7 +415,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008409";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004160";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			// Adding a ring type means adding a block here that sets the flag, and a block with
@@ -452,7 +452,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008435";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004172";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("NPNP"))
@@ -486,7 +486,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008460";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004185";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("PP  "))
@@ -520,7 +520,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008485";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004198";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("PRPR"))
@@ -554,7 +554,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008511";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004210";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("RR  "))
@@ -588,7 +588,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008536";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004223";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("RSRS"))
@@ -622,7 +622,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008561";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004235";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("SS  "))
@@ -656,7 +656,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008587";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004248";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("STST"))
@@ -690,7 +690,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008612";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004260";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("TT  "))
@@ -724,7 +724,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008637";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004273";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			if (sFocusRingTyp.Equals("TUTU"))
@@ -758,7 +758,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008662";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004285";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 			// This is the last listed type, and its index 0 has the largest angle (256686).
@@ -793,7 +793,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Feet[26].acDrehwinkel = "008688";
 				Fokusgravuren_Feet[27].acDrehwinkel = "004298";
 				Fokusgravuren_Feet[28].acDrehwinkel = "000000";
-				phase0MapBit= true;
+				bFocusRingTypGefunden= true;
 			}
 
 
@@ -1506,7 +1506,7 @@ namespace SchreibeFokusskala
 
 			// True only if one of the codes matched. On false, only acFokusgravur was updated, and
 			// the other two columns still hold their earlier contents.
-			return(phase0MapBit);
+			return(bFocusRingTypGefunden);
 		}
 	}	// end of class
 } 

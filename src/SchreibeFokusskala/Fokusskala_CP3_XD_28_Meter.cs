@@ -13,10 +13,10 @@ namespace SchreibeFokusskala
     	/// </summary>
     	public Boolean Fokusgravurdaten_CP3_XD_28_Meter(string sFocusRingTyp)
 		{
-			// Despite its name, this flag means "code recognised". It starts false and only the
+			// This flag means "code recognised". It starts false and only the
 			// rotation-angle blocks set it to true. The sensor-reading blocks never touch it, so a
 			// code that had only a sensor block would still return false.
-			Boolean bErrDatei = false;
+			Boolean bFocusRingTypGefunden = false;
 
 			// The distance column is written before the code is checked, so every call overwrites
 			// it, even when the code is unknown. Values are six-digit zero-padded strings rising
@@ -120,7 +120,7 @@ namespace SchreibeFokusskala
 
 				// Marks this code as known. Every angle block must end with this line, because the
 				// return value depends on it alone.
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
          if (sFocusRingTyp.Equals("GH  "))
@@ -165,7 +165,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003704";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
         if (sFocusRingTyp.Equals("H   "))
@@ -210,7 +210,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003715";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 			
         if (sFocusRingTyp.Equals("HJ  "))
@@ -255,7 +255,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003727";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
          if (sFocusRingTyp.Equals("J   "))
@@ -300,7 +300,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003738";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
          if (sFocusRingTyp.Equals("JK  "))
@@ -345,7 +345,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003750";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
         if (sFocusRingTyp.Equals("K   "))
@@ -390,7 +390,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003761";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
          if (sFocusRingTyp.Equals("KL  "))
@@ -435,7 +435,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003772";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
        if (sFocusRingTyp.Equals("L   "))
@@ -480,7 +480,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003784";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
         if (sFocusRingTyp.Equals("LN  "))
@@ -525,7 +525,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003795";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
        if (sFocusRingTyp.Equals("N   "))
@@ -570,7 +570,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003807";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
         if (sFocusRingTyp.Equals("NP  "))
@@ -615,7 +615,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003818";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
         if (sFocusRingTyp.Equals("P   "))
@@ -660,7 +660,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003829";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
        if (sFocusRingTyp.Equals("PR  "))
@@ -705,7 +705,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003841";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
         if (sFocusRingTyp.Equals("R   "))
@@ -750,7 +750,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003852";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
        if (sFocusRingTyp.Equals("RS  "))
@@ -795,7 +795,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003864";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
             if (sFocusRingTyp.Equals("S   "))
@@ -840,7 +840,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003875";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
         if (sFocusRingTyp.Equals("ST  "))
@@ -885,7 +885,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003887";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
           if (sFocusRingTyp.Equals("T   "))
@@ -930,7 +930,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003898";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
             if (sFocusRingTyp.Equals("TU  "))
@@ -975,7 +975,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003909";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
             if (sFocusRingTyp.Equals("U   "))
@@ -1020,7 +1020,7 @@ namespace SchreibeFokusskala
 				Fokusgravuren_Meter[37].acDrehwinkel   =   "003921";
 				Fokusgravuren_Meter[38].acDrehwinkel   =   "000000";
 
-				bErrDatei = true;
+				bFocusRingTypGefunden = true;
 			}
 
             // The sensor readings are a second, separate pass over the same codes. Each code with
@@ -1934,7 +1934,7 @@ namespace SchreibeFokusskala
 			}
 			// Returns true when the code matched an angle block and false otherwise. On false, the
 			// distance column has still been overwritten.
-			return bErrDatei;
+			return bFocusRingTypGefunden;
 		}
 	}
 }

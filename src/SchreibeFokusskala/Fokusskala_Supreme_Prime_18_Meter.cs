@@ -14,7 +14,7 @@ namespace SchreibeFokusskala
             // below. The sensor-reading blocks never touch it, so they must use the same key list.
             // If a key gets an angle block but no sensor block, the method still returns true
             // while acADCValue keeps whatever the previous call left there.
-            Boolean bTest = false;
+            Boolean bFocusRingTypGefunden = false;
 
             // The engraving column is written before the variant is checked, so it is overwritten
             // even when the variant is unknown. In that case acDrehwinkel and acADCValue keep the
@@ -124,7 +124,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
                 // The flag is set only after all 40 angles are written, so a true result means the
                 // whole angle column belongs to this variant.
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //E
@@ -175,7 +175,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017155";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012495";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //EG
@@ -224,7 +224,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017184";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012509";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //G
@@ -270,7 +270,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017212";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012523";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //GH
@@ -316,7 +316,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017241";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012537";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //H
@@ -362,7 +362,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017269";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012551";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //HJ
@@ -408,7 +408,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017298";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012565";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //J
@@ -454,7 +454,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017326";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012579";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //JK
@@ -500,7 +500,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017355";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012593";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //K
@@ -546,7 +546,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017383";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012607";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //KL
@@ -592,7 +592,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017412";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012621";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //L
@@ -638,7 +638,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017440";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012635";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //LN
@@ -684,7 +684,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017469";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012649";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //N
@@ -730,7 +730,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017497";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012663";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //NP
@@ -776,7 +776,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017526";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012677";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //P
@@ -822,7 +822,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017554";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012691";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //PR
@@ -868,7 +868,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017583";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012705";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //R
@@ -914,7 +914,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017611";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012719";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //RS
@@ -960,7 +960,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017640";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012733";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //S
@@ -1006,7 +1006,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017668";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012747";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //ST
@@ -1052,7 +1052,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017697";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012761";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //T
@@ -1098,7 +1098,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017725";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012775";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //TU
@@ -1144,7 +1144,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017754";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012789";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //U
@@ -1190,7 +1190,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017782";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012802";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //UV
@@ -1236,7 +1236,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017811";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012816";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //V
@@ -1282,7 +1282,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017839";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012830";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //VW
@@ -1328,7 +1328,7 @@ namespace SchreibeFokusskala
                 Fokusgravuren_Meter[37].acDrehwinkel = "017868";
                 Fokusgravuren_Meter[38].acDrehwinkel = "012844";
                 Fokusgravuren_Meter[39].acDrehwinkel = "008000";
-                bTest = true;
+                bFocusRingTypGefunden = true;
             }
 
             //CE
@@ -2560,7 +2560,7 @@ namespace SchreibeFokusskala
 
             // True only when the angle column was filled for a known variant. On false, only the
             // engraving column is current and the other two columns still hold earlier data.
-            return bTest;
+            return bFocusRingTypGefunden;
         }
     }
 }
