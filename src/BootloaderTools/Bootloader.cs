@@ -95,7 +95,7 @@ namespace BootloaderTools
 
         private bool statusConnected;
 
-        public string foo;
+        public string sLensNr;
         public int versionBootloaderMajor = -1;
         public int versionBootloaderMinor = -1;
         public int versionFirmwareTargetMajor = -1;
@@ -426,7 +426,7 @@ namespace BootloaderTools
                 try
                 {
                     answer = myComPort.ReadLine();
-                    foo = answer;
+                    sLensNr = answer;
                     if (logFlag == 1) logFs.WriteLine("recv " + answer);
                 }
                 catch (Exception e)
