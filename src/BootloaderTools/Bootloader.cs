@@ -224,7 +224,7 @@ namespace BootloaderTools
             System.IO.BinaryWriter wr = new System.IO.BinaryWriter(fs);
             for (loop = 0; loop < length; loop++)
             {
-                wr.Write((byte)data[loop]);
+                wr.Write(data[loop]);
             }
 
             wr.Close();
@@ -473,7 +473,7 @@ namespace BootloaderTools
                     answer = myComPort.ReadLine();
                     if (answer.Length >= 4)
                     {
-                        sFocusRingTyp = answer.ToString();
+                        sFocusRingTyp = answer;
                     }
                     else
                     {
