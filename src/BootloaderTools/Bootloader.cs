@@ -178,7 +178,7 @@ namespace BootloaderTools
             byte[] data = new byte[256 * 0x400];
 
             // send set address 0 command
-            sendBuffer[0] = 0x21;
+            sendBuffer[0] = cCMD_SET_ADDRESS;
             sendBuffer[1] = 0x00;
             sendBuffer[2] = 0x00;
             sendBuffer[3] = 0x00;
@@ -193,7 +193,7 @@ namespace BootloaderTools
             for (loop = 0; loop < cBUFFERLENGTH; loop++)
             {
                 // send read 8 byte command
-                sendBuffer[0] = 0x26;
+                sendBuffer[0] = cCMD_RAM_READ_8;
                 sendBufferLength = 1;
 
                 SendFrame();
@@ -1517,7 +1517,7 @@ namespace BootloaderTools
                     return false;
                 }
             }
-            else if (receiveBuffer[0] == 0x18) // spurious application start answer command
+            else if (receiveBuffer[0] == cCMD_START_APPLICATION) // spurious application start answer command
             {
                 return false;
             }
