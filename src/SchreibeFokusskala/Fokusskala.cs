@@ -19,7 +19,7 @@ namespace SchreibeFokusskala
             // Set only by a model block below whose two loads both succeed. It is never reset to
             // false, so it stays true once any matched block succeeds.
             bool bReadingCompletedSuccessfully = false;
-            bool bReadingCompletedSuccessfully2 = false;
+            bool bFeetReadingOk = false;
             // Four spaces is the code passed on when the ring type fits none of the patterns
             // below. In that case sFokusRingUnitAsertainedFromRingtyp also keeps whatever value it
             // held before this call.
@@ -87,8 +87,8 @@ namespace SchreibeFokusskala
                 // The metric load runs first and the result is saved. The feet load then always
                 // runs, so both scales are attempted even when the metric load fails.
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_15_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_15_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_15_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -98,8 +98,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Compact Prime CP.3 18/T2.9"))
             { 
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_18_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_18_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_18_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -107,8 +107,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Compact Prime CP.3 21/T2.9"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_21_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_21_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_21_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -116,8 +116,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Compact Prime CP.3 25/T2.1"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_25_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_25_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_25_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -125,8 +125,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Compact Prime CP.3 28/T2.1"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_28_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_28_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_28_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -134,8 +134,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Compact Prime CP.3 35/T2.1"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_35_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_35_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_35_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -143,8 +143,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Compact Prime CP.3 50/T2.1"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_50_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_50_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_50_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -152,8 +152,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Compact Prime CP.3 85/T2.1"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_85_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_85_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_85_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -161,8 +161,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Compact Prime CP.3 100/T2.1"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_100_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_100_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_100_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -171,8 +171,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Compact Prime CP.3 135/T2.1"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_CP3_XD_135_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_CP3_XD_135_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_CP3_XD_135_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -183,8 +183,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 15/T1.8"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_15_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_15_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_15_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -192,8 +192,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 18/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_18_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_18_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_18_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -201,8 +201,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 21/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_21_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_21_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_21_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -210,8 +210,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 25/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_25_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_25_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_25_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -219,8 +219,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 29/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_29_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_29_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_29_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -228,8 +228,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 35/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_35_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_35_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_35_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -237,8 +237,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 40/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_40_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_40_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_40_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -246,8 +246,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 50/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_50_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_50_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_50_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -255,8 +255,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 65/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_65_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_65_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_65_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -264,8 +264,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 85/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_85_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_85_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_85_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -273,8 +273,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 100/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_100_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_100_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_100_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -283,8 +283,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 135/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_135_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_135_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_135_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -292,8 +292,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 150/T1.8"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_150_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_150_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_150_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -302,8 +302,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Supreme Prime 200/T2.2"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Supreme_Prime_200_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Supreme_Prime_200_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Supreme_Prime_200_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -313,8 +313,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Aatma 25/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Aatma_25_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_25_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Aatma_25_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -322,8 +322,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Aatma 35/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Aatma_35_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_35_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Aatma_35_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -331,8 +331,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Aatma 50/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Aatma_50_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_50_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Aatma_50_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -340,8 +340,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Aatma 65/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Aatma_65_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_65_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Aatma_65_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -349,8 +349,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Aatma 85/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Lanvizo_85_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_85_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Aatma_85_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -359,8 +359,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Aatma 18/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Aatma_18_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_18_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Aatma_18_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -368,8 +368,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Aatma 40/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Aatma_40_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_40_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Aatma_40_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -377,8 +377,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Aatma 100/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Aatma_100_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_100_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Aatma_100_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
@@ -386,8 +386,8 @@ namespace SchreibeFokusskala
             if (sConnectedLenstyp.Contains("Aatma 135/T1.5"))
             {
                 bool bMeterReadingOk = Fokusgravurdaten_Aatma_135_Meter(sFokusRingUnitMetric);
-                bReadingCompletedSuccessfully2 = Fokusgravurdaten_Aatma_135_Feet(sFokusRingUnitImperial);
-                if (bMeterReadingOk && bReadingCompletedSuccessfully2)
+                bFeetReadingOk = Fokusgravurdaten_Aatma_135_Feet(sFokusRingUnitImperial);
+                if (bMeterReadingOk && bFeetReadingOk)
                 {
                     bReadingCompletedSuccessfully = true;
                 }
