@@ -54,7 +54,7 @@ namespace LensUpdate.Tests
                 AssertTable(spi, 0x3D000, 8, "0040021580216", "2649226272200");
                 AssertTable(spi, 0x3E000, 32, "0996000800", "4035999999", "0372000450");
                 AssertTable(spi, 0x3E400, 32, "221199000800", "000000999999", "288000000450");
-                // The other check values of the CP.3 100 issue: 1 m, 2 m and 20 m.
+                // Further check values of the CP.3 100 metric table: 1 m, 2 m and 20 m.
                 Assert.Equal("1787001000", spi.Substring(0x3E000 + 10 + 10 * 2, 10));
                 Assert.Equal("3049002000", spi.Substring(0x3E000 + 10 + 10 * 12, 10));
                 Assert.Equal("3946020000", spi.Substring(0x3E000 + 10 + 10 * 30, 10));
