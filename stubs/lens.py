@@ -183,9 +183,7 @@ class Lens:
             spi[a:a + 0x10000] = b"\xff" * len(spi[a:a + 0x10000])
             self.dump("spi")
             return ok
-        if c in (0x16, 0x23, 0x25, 0x26) and self.a.memory_fault:
-            return bytes([c])
-        if c in (0x16, 0x23, 0x25, 0x26) and (len(d) == 1 or c == 0x26):
+        if c in (0x16, 0x23, 0x25, 0x26) and (len(d) == 1 or c == 0x26) and not self.a.memory_fault:
             n = 8 if c == 0x26 else d[0]
             data = bytes(self.mem[mem][self.ptr:self.ptr + n])
             self.ptr += len(data)
@@ -202,7 +200,7 @@ class Lens:
         if c == 0x18:                       # start the application: back to text mode
             self.text_mode, self.line = True, bytearray()
             return ok if self.from_lds else None
-        return bytes([c])                   # command not known: echoed without 0x80
+        return bytes([c])                   # not known, or a memory fault: echoed without 0x80
 
 
 def main():
