@@ -65,14 +65,19 @@ namespace LensUpdate.Tests
     public class HexFileRuleTests
     {
         [Fact]
-        public void Type04RecordSetsTheUpperAddress()
+        public void AddressRecordsSetTheBase()
         {
-            string text = ":0400100001020304E2\n:020000040003F7\n:04D00000DEADBEEFF4\n:00000001FF\n";
+            // Type 04 upper 0x0003, type 02 segment 0x4100 (0x41000), then configuration words
+            // under uppers 0x01F0 and 0xBFC0, past the image.
+            string text = ":0400100001020304E2\n:020000040003F7\n:04D00000DEADBEEFF4\n"
+                + ":020000024100BB\n:040010001122334442\n"
+                + ":0200000401F009\n:04000000CFFF7F00AF\n:02000004BFC07B\n:02000000FFFF00\n:00000001FF\n";
             var hex = new HexFile();
             hex.Parse(new StreamReader(new MemoryStream(Encoding.ASCII.GetBytes(text))));
             Assert.Equal(new byte[] { 0x01, 0x02, 0x03, 0x04 }, Slice(hex.buffer, 0x10, 4));
             Assert.Equal(new byte[] { 0xDE, 0xAD, 0xBE, 0xEF }, Slice(hex.buffer, 0x3D000, 4));
-            Assert.Equal(0x3D004, hex.bufferLength);
+            Assert.Equal(new byte[] { 0x11, 0x22, 0x33, 0x44 }, Slice(hex.buffer, 0x41010, 4));
+            Assert.Equal(0x41014, hex.bufferLength);
         }
 
         [Fact]

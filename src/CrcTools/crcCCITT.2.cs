@@ -3,7 +3,7 @@ using System;
 namespace CrcTools
 {
     /// <summary>
-    /// CRC-16 with the CCITT polynomial, fed bit by bit from the last byte of the array back
+    /// CRC-16 with the CCITT polynomial, fed bit by bit from the last byte it is handed back
     /// towards the first, then finished by shifting in sixteen zero bits.
     /// </summary>
     class crcCCITT
@@ -21,19 +21,20 @@ namespace CrcTools
         }
 
         /// <summary>
-        /// Reads the buffer from its end, not from index length-1, so it only covers the first
-        /// bytes when length equals data.Length. It also shifts data[end] left in place, so the
-        /// caller's buffer is changed by the call.
+        /// Covers the first length bytes, from data[length-1] back to data[0], most significant
+        /// bit first; the caller's buffer is left as it was.
         /// </summary>
         public void Update(byte[] data, int length)
         {
             int end;
             uint i, shift;
+            byte bits;
 
-            end = data.Length - 1;
+            end = length - 1;
             while (length != 0)
             {
                 shift = 0; // Shift Counter auf 0
+                bits = data[end];
                 while (shift < 8)
                 {
                     // wenn Bit im CRC gelöscht ist
@@ -41,37 +42,34 @@ namespace CrcTools
                     {
                         // Daten 1 links schieben
                         reg <<= 1;
-                        // nächste Bit anhängen
-                        shift++;
-
-                        // XOR CRC und Datenbyte
-                        reg ^= data[end];
-                        // Masking keeps the register at 16 bits because the uint shift would
-                        // otherwise carry bits above bit 15 into later tests.
-                        reg &= 0xFFFF;
-
-                        // wenn Daten Byte komplett wird nächste Byte aus Array laden
-                        if (shift == 8)
-                        {
-                            length--;
-                            end--;
-                        }
-                        else
-                        {
-                            // The next data bit is brought to the low end by shifting the byte
-                            // itself, and after seven shifts the byte is left with only its lowest
-                            // original bit.
-                            data[end] <<= 1;
-                        }
                     }
                     else
                     {
                         // ansonsten CRC & polynom
                         reg <<= 1;
                         reg ^= poly;
-                        reg &= 0xFFFF;
                     }
+                    // nächste Bit anhängen
+                    shift++;
 
+                    // XOR CRC und oberstes Bit des Datenbytes
+                    reg ^= (uint)(bits >> 7);
+                    // Masking keeps the register at 16 bits because the uint shift would
+                    // otherwise carry bits above bit 15 into later tests.
+                    reg &= 0xFFFF;
+
+                    // wenn Daten Byte komplett wird nächste Byte aus Array laden
+                    if (shift == 8)
+                    {
+                        length--;
+                        end--;
+                    }
+                    else
+                    {
+                        // The next data bit is brought to the top by shifting a copy of the
+                        // byte, so the caller's buffer keeps its bytes.
+                        bits <<= 1;
+                    }
                 }
             }
         }

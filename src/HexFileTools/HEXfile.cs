@@ -11,7 +11,7 @@ namespace HexFileTools
     {
         /// <summary>
         /// 1 MiB (1024 * 512 * 2 = 1048576 bytes), so any address below 0x100000 fits, which is 16
-        /// segments of 64 KiB under a type 04 base.
+        /// segments of 64 KiB under a type 04 base. Parse skips data at higher addresses.
         /// </summary>
         public int cBUFFERSIZE = 1024 * 512 * 2;
 
@@ -72,12 +72,12 @@ namespace HexFileTools
         {
             int loop, i, length, address, recordType;
             string line, data;
-            int dataAddress, upperAddress;
+            int dataAddress, baseAddress;
             string[] lines;
 
             bufferLength = 0;
             dataAddress = 0;
-            upperAddress = 0;
+            baseAddress = 0;
 
             while (fileIn.EndOfStream == false)
             {
@@ -99,25 +99,31 @@ namespace HexFileTools
 
                             for (loop = 0; loop < data.Length; loop += 2)
                             {
-                                dataAddress = address + (loop / 2);
-                                // Absolute address is upper * 0x10000 + offset, e.g. upper 0x0003
-                                // with offset 0xD000 gives 0x3D000.
-                                buffer[dataAddress + upperAddress * 0x10000] = Convert.ToByte("0x" + data.Substring(loop, 2), 16);
-                                if (bufferLength < (dataAddress + upperAddress * 0x10000 + 1))
+                                // Absolute address is base + offset, e.g. upper 0x0003 (base
+                                // 0x30000) with offset 0xD000 gives 0x3D000.
+                                dataAddress = baseAddress + address + (loop / 2);
+                                // Data past the image, such as configuration words at high
+                                // addresses, has no place in it and is skipped; unsigned, as a
+                                // base of 0x80000000 or more overflows the int.
+                                if ((uint)dataAddress >= cBUFFERSIZE)
+                                    continue;
+                                buffer[dataAddress] = Convert.ToByte("0x" + data.Substring(loop, 2), 16);
+                                if (bufferLength < (dataAddress + 1))
                                 {
-                                    bufferLength = dataAddress + upperAddress * 0x10000 + 1;
+                                    bufferLength = dataAddress + 1;
                                 }
                             }
                             break;
 
                         case 0x02:
-
+                            // The extended segment address is the base / 16.
+                            baseAddress = Convert.ToInt32(line.Substring(9, 4), 16) * 16;
                             break;
 
                         case 0x04:
                             // The two-byte upper address is read as 4 hex digits starting right
                             // after the header.
-                            upperAddress = Convert.ToInt32(line.Substring(9, 4), 16);
+                            baseAddress = Convert.ToInt32(line.Substring(9, 4), 16) * 0x10000;
 
                             break;
 
@@ -154,6 +160,9 @@ namespace HexFileTools
                     upperAddress = address >> 16;
                     fileOut.WriteLine(":02000004" + string.Format("{0,4:X4}", upperAddress) + string.Format("{0,2:X2}", (~(6 + (upperAddress >> 8) + (upperAddress & 0xFF)) + 1) & 0xff));
                 }
+                // The last record ends at bufferLength, not past it.
+                if (address + dataLength > bufferLength)
+                    dataLength = bufferLength - address;
                 checksum = 0;
                 text = ":" + string.Format("{0,2:X2}", dataLength);
                 checksum += dataLength;
