@@ -136,8 +136,9 @@ namespace LensUpdate.Tests
                 Assert.Equal(Done, form.labelStatus.Text);
                 // All 0x60000 bytes, past 64 KiB too, and no more; the first hold the firmware
                 // Update wrote.
-                Assert.Equal(0x60000, ReadHex(form.textBoxFile.Text).Max(r => r.Key + r.Value.Length));
-                byte[] image = Image(ReadHex(form.textBoxFile.Text), 0x60000);
+                var records = ReadHex(form.textBoxFile.Text);
+                Assert.Equal(0x60000, records.Max(r => r.Key + r.Value.Length));
+                byte[] image = Image(records, 0x60000);
                 Assert.Equal(lens.Memory("flash"), image);
                 Assert.Equal(Image(ReadHex(LensStandIn.Firmware), 2048), image.Take(2048));
             }
